@@ -1,0 +1,592 @@
+namespace Mòdul_Mòbil.ServiceReference {
+    
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ServiceReference.IService")]
+    public interface IService {
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.ObjectModel.ObservableCollection<string> LlistaSegons10();
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.ObjectModel.ObservableCollection<string> LlistaPostres10();
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.ObjectModel.ObservableCollection<string> LlistaBegudes10();
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.ObjectModel.ObservableCollection<string> LlistaPostres2();
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.ObjectModel.ObservableCollection<string> LlistaBegudes2();
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.ObjectModel.ObservableCollection<string> LlistaPrimers3();
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.ObjectModel.ObservableCollection<string> LlistaSegons3();
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.ObjectModel.ObservableCollection<string> LlistaPostres3();
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.ObjectModel.ObservableCollection<string> LlistaBegudes3();
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.ObjectModel.ObservableCollection<string> LlistaPrimers4();
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.ObjectModel.ObservableCollection<string> LlistaSegons4();
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.ObjectModel.ObservableCollection<string> LlistaPostres4();
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.ObjectModel.ObservableCollection<string> LlistaBegudes4();
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.ObjectModel.ObservableCollection<string> LlistaPrimers5();
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.ObjectModel.ObservableCollection<string> LlistaSegons5();
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.ObjectModel.ObservableCollection<string> LlistaPostres5();
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.ObjectModel.ObservableCollection<string> LlistaBegudes5();
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.ObjectModel.ObservableCollection<string> LlistaPrimers6();
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.ObjectModel.ObservableCollection<string> LlistaSegons6();
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.ObjectModel.ObservableCollection<string> LlistaPostres6();
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.ObjectModel.ObservableCollection<string> LlistaBegudes6();
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.ObjectModel.ObservableCollection<string> LlistaPrimers7();
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.ObjectModel.ObservableCollection<string> LlistaSegons7();
+    }
+    
+    public class LlistaSegons10CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> results;
+        
+        public LlistaSegons10CompletedEventArgs(System.Collections.ObjectModel.ObservableCollection<string> results, System.Exception exception) : 
+                base(exception, false, null) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return this.results;
+            }
+        }
+    }
+    
+    public class LlistaPostres10CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> results;
+        
+        public LlistaPostres10CompletedEventArgs(System.Collections.ObjectModel.ObservableCollection<string> results, System.Exception exception) : 
+                base(exception, false, null) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return this.results;
+            }
+        }
+    }
+    
+    public class LlistaBegudes10CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> results;
+        
+        public LlistaBegudes10CompletedEventArgs(System.Collections.ObjectModel.ObservableCollection<string> results, System.Exception exception) : 
+                base(exception, false, null) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return this.results;
+            }
+        }
+    }
+    
+    public class LlistaPostres2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> results;
+        
+        public LlistaPostres2CompletedEventArgs(System.Collections.ObjectModel.ObservableCollection<string> results, System.Exception exception) : 
+                base(exception, false, null) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return this.results;
+            }
+        }
+    }
+    
+    public class LlistaBegudes2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> results;
+        
+        public LlistaBegudes2CompletedEventArgs(System.Collections.ObjectModel.ObservableCollection<string> results, System.Exception exception) : 
+                base(exception, false, null) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return this.results;
+            }
+        }
+    }
+    
+    public class LlistaPrimers3CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> results;
+        
+        public LlistaPrimers3CompletedEventArgs(System.Collections.ObjectModel.ObservableCollection<string> results, System.Exception exception) : 
+                base(exception, false, null) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return this.results;
+            }
+        }
+    }
+    
+    public class LlistaSegons3CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> results;
+        
+        public LlistaSegons3CompletedEventArgs(System.Collections.ObjectModel.ObservableCollection<string> results, System.Exception exception) : 
+                base(exception, false, null) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return this.results;
+            }
+        }
+    }
+    
+    public class LlistaPostres3CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> results;
+        
+        public LlistaPostres3CompletedEventArgs(System.Collections.ObjectModel.ObservableCollection<string> results, System.Exception exception) : 
+                base(exception, false, null) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return this.results;
+            }
+        }
+    }
+    
+    public class LlistaBegudes3CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> results;
+        
+        public LlistaBegudes3CompletedEventArgs(System.Collections.ObjectModel.ObservableCollection<string> results, System.Exception exception) : 
+                base(exception, false, null) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return this.results;
+            }
+        }
+    }
+    
+    public class LlistaPrimers4CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> results;
+        
+        public LlistaPrimers4CompletedEventArgs(System.Collections.ObjectModel.ObservableCollection<string> results, System.Exception exception) : 
+                base(exception, false, null) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return this.results;
+            }
+        }
+    }
+    
+    public class LlistaSegons4CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> results;
+        
+        public LlistaSegons4CompletedEventArgs(System.Collections.ObjectModel.ObservableCollection<string> results, System.Exception exception) : 
+                base(exception, false, null) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return this.results;
+            }
+        }
+    }
+    
+    public class LlistaPostres4CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> results;
+        
+        public LlistaPostres4CompletedEventArgs(System.Collections.ObjectModel.ObservableCollection<string> results, System.Exception exception) : 
+                base(exception, false, null) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return this.results;
+            }
+        }
+    }
+    
+    public class LlistaBegudes4CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> results;
+        
+        public LlistaBegudes4CompletedEventArgs(System.Collections.ObjectModel.ObservableCollection<string> results, System.Exception exception) : 
+                base(exception, false, null) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return this.results;
+            }
+        }
+    }
+    
+    public class LlistaPrimers5CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> results;
+        
+        public LlistaPrimers5CompletedEventArgs(System.Collections.ObjectModel.ObservableCollection<string> results, System.Exception exception) : 
+                base(exception, false, null) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return this.results;
+            }
+        }
+    }
+    
+    public class LlistaSegons5CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> results;
+        
+        public LlistaSegons5CompletedEventArgs(System.Collections.ObjectModel.ObservableCollection<string> results, System.Exception exception) : 
+                base(exception, false, null) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return this.results;
+            }
+        }
+    }
+    
+    public class LlistaPostres5CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> results;
+        
+        public LlistaPostres5CompletedEventArgs(System.Collections.ObjectModel.ObservableCollection<string> results, System.Exception exception) : 
+                base(exception, false, null) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return this.results;
+            }
+        }
+    }
+    
+    public class LlistaBegudes5CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> results;
+        
+        public LlistaBegudes5CompletedEventArgs(System.Collections.ObjectModel.ObservableCollection<string> results, System.Exception exception) : 
+                base(exception, false, null) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return this.results;
+            }
+        }
+    }
+    
+    public class LlistaPrimers6CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> results;
+        
+        public LlistaPrimers6CompletedEventArgs(System.Collections.ObjectModel.ObservableCollection<string> results, System.Exception exception) : 
+                base(exception, false, null) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return this.results;
+            }
+        }
+    }
+    
+    public class LlistaSegons6CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> results;
+        
+        public LlistaSegons6CompletedEventArgs(System.Collections.ObjectModel.ObservableCollection<string> results, System.Exception exception) : 
+                base(exception, false, null) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return this.results;
+            }
+        }
+    }
+    
+    public class LlistaPostres6CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> results;
+        
+        public LlistaPostres6CompletedEventArgs(System.Collections.ObjectModel.ObservableCollection<string> results, System.Exception exception) : 
+                base(exception, false, null) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return this.results;
+            }
+        }
+    }
+    
+    public class LlistaBegudes6CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> results;
+        
+        public LlistaBegudes6CompletedEventArgs(System.Collections.ObjectModel.ObservableCollection<string> results, System.Exception exception) : 
+                base(exception, false, null) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return this.results;
+            }
+        }
+    }
+    
+    public class LlistaPrimers7CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> results;
+        
+        public LlistaPrimers7CompletedEventArgs(System.Collections.ObjectModel.ObservableCollection<string> results, System.Exception exception) : 
+                base(exception, false, null) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return this.results;
+            }
+        }
+    }
+    
+    public class LlistaSegons7CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> results;
+        
+        public LlistaSegons7CompletedEventArgs(System.Collections.ObjectModel.ObservableCollection<string> results, System.Exception exception) : 
+                base(exception, false, null) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return this.results;
+            }
+        }
+    }
+    
+    public partial class ServiceClient {
+        
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons10CompletedEventArgs> h;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres10CompletedEventArgs> i;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes10CompletedEventArgs> j;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres2CompletedEventArgs> k;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes2CompletedEventArgs> l;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers3CompletedEventArgs> m;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons3CompletedEventArgs> n;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres3CompletedEventArgs> o;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes3CompletedEventArgs> p;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers4CompletedEventArgs> q;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons4CompletedEventArgs> r;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres4CompletedEventArgs> s;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes4CompletedEventArgs> t;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers5CompletedEventArgs> u;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons5CompletedEventArgs> v;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres5CompletedEventArgs> w;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes5CompletedEventArgs> x;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers6CompletedEventArgs> y;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons6CompletedEventArgs> z;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres6CompletedEventArgs> aa;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes6CompletedEventArgs> ab;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers7CompletedEventArgs> ac;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons7CompletedEventArgs> ad;
+        
+        public ServiceClient() {
+        }
+        
+        public ServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> LlistaSegons10() {
+            return base.Channel.LlistaSegons10();
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> LlistaPostres10() {
+            return base.Channel.LlistaPostres10();
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> LlistaBegudes10() {
+            return base.Channel.LlistaBegudes10();
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> LlistaPostres2() {
+            return base.Channel.LlistaPostres2();
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> LlistaBegudes2() {
+            return base.Channel.LlistaBegudes2();
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> LlistaPrimers3() {
+            return base.Channel.LlistaPrimers3();
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> LlistaSegons3() {
+            return base.Channel.LlistaSegons3();
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> LlistaPostres3() {
+            return base.Channel.LlistaPostres3();
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> LlistaBegudes3() {
+            return base.Channel.LlistaBegudes3();
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> LlistaPrimers4() {
+            return base.Channel.LlistaPrimers4();
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> LlistaSegons4() {
+            return base.Channel.LlistaSegons4();
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> LlistaPostres4() {
+            return base.Channel.LlistaPostres4();
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> LlistaBegudes4() {
+            return base.Channel.LlistaBegudes4();
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> LlistaPrimers5() {
+            return base.Channel.LlistaPrimers5();
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> LlistaSegons5() {
+            return base.Channel.LlistaSegons5();
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> LlistaPostres5() {
+            return base.Channel.LlistaPostres5();
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> LlistaBegudes5() {
+            return base.Channel.LlistaBegudes5();
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> LlistaPrimers6() {
+            return base.Channel.LlistaPrimers6();
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> LlistaSegons6() {
+            return base.Channel.LlistaSegons6();
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> LlistaPostres6() {
+            return base.Channel.LlistaPostres6();
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> LlistaBegudes6() {
+            return base.Channel.LlistaBegudes6();
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> LlistaPrimers7() {
+            return base.Channel.LlistaPrimers7();
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<string> LlistaSegons7() {
+            return base.Channel.LlistaSegons7();
+        }
+    }
+}
