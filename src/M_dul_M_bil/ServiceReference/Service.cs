@@ -588,5 +588,118 @@ namespace Mòdul_Mòbil.ServiceReference {
         public System.Collections.ObjectModel.ObservableCollection<string> LlistaSegons7() {
             return base.Channel.LlistaSegons7();
         }
+        
+        public void LlistaSegons10Async() {
+            this.CallAsync(this.LlistaSegons10, () => this.h, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaSegons10CompletedEventArgs(result, error));
+        }
+        
+        public void LlistaPostres10Async() {
+            this.CallAsync(this.LlistaPostres10, () => this.i, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPostres10CompletedEventArgs(result, error));
+        }
+        
+        public void LlistaBegudes10Async() {
+            this.CallAsync(this.LlistaBegudes10, () => this.j, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaBegudes10CompletedEventArgs(result, error));
+        }
+        
+        public void LlistaPostres2Async() {
+            this.CallAsync(this.LlistaPostres2, () => this.k, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPostres2CompletedEventArgs(result, error));
+        }
+        
+        public void LlistaBegudes2Async() {
+            this.CallAsync(this.LlistaBegudes2, () => this.l, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaBegudes2CompletedEventArgs(result, error));
+        }
+        
+        public void LlistaPrimers3Async() {
+            this.CallAsync(this.LlistaPrimers3, () => this.m, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPrimers3CompletedEventArgs(result, error));
+        }
+        
+        public void LlistaSegons3Async() {
+            this.CallAsync(this.LlistaSegons3, () => this.n, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaSegons3CompletedEventArgs(result, error));
+        }
+        
+        public void LlistaPostres3Async() {
+            this.CallAsync(this.LlistaPostres3, () => this.o, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPostres3CompletedEventArgs(result, error));
+        }
+        
+        public void LlistaBegudes3Async() {
+            this.CallAsync(this.LlistaBegudes3, () => this.p, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaBegudes3CompletedEventArgs(result, error));
+        }
+        
+        public void LlistaPrimers4Async() {
+            this.CallAsync(this.LlistaPrimers4, () => this.q, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPrimers4CompletedEventArgs(result, error));
+        }
+        
+        public void LlistaSegons4Async() {
+            this.CallAsync(this.LlistaSegons4, () => this.r, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaSegons4CompletedEventArgs(result, error));
+        }
+        
+        public void LlistaPostres4Async() {
+            this.CallAsync(this.LlistaPostres4, () => this.s, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPostres4CompletedEventArgs(result, error));
+        }
+        
+        public void LlistaBegudes4Async() {
+            this.CallAsync(this.LlistaBegudes4, () => this.t, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaBegudes4CompletedEventArgs(result, error));
+        }
+        
+        public void LlistaPrimers5Async() {
+            this.CallAsync(this.LlistaPrimers5, () => this.u, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPrimers5CompletedEventArgs(result, error));
+        }
+        
+        public void LlistaSegons5Async() {
+            this.CallAsync(this.LlistaSegons5, () => this.v, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaSegons5CompletedEventArgs(result, error));
+        }
+        
+        public void LlistaPostres5Async() {
+            this.CallAsync(this.LlistaPostres5, () => this.w, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPostres5CompletedEventArgs(result, error));
+        }
+        
+        public void LlistaBegudes5Async() {
+            this.CallAsync(this.LlistaBegudes5, () => this.x, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaBegudes5CompletedEventArgs(result, error));
+        }
+        
+        public void LlistaPrimers6Async() {
+            this.CallAsync(this.LlistaPrimers6, () => this.y, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPrimers6CompletedEventArgs(result, error));
+        }
+        
+        public void LlistaSegons6Async() {
+            this.CallAsync(this.LlistaSegons6, () => this.z, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaSegons6CompletedEventArgs(result, error));
+        }
+        
+        public void LlistaPostres6Async() {
+            this.CallAsync(this.LlistaPostres6, () => this.aa, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPostres6CompletedEventArgs(result, error));
+        }
+        
+        public void LlistaBegudes6Async() {
+            this.CallAsync(this.LlistaBegudes6, () => this.ab, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaBegudes6CompletedEventArgs(result, error));
+        }
+        
+        public void LlistaPrimers7Async() {
+            this.CallAsync(this.LlistaPrimers7, () => this.ac, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPrimers7CompletedEventArgs(result, error));
+        }
+        
+        public void LlistaSegons7Async() {
+            this.CallAsync(this.LlistaSegons7, () => this.ad, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaSegons7CompletedEventArgs(result, error));
+        }
+        
+        /// <summary>
+        /// Calls the operation on a pool thread, then raises the Completed event held in the backing field that
+        /// handler reads at that moment, with the list or with the error of the call.
+        /// </summary>
+        private void CallAsync<TArgs>(System.Func<System.Collections.ObjectModel.ObservableCollection<string>> operation, System.Func<System.EventHandler<TArgs>> handler, System.Func<System.Collections.ObjectModel.ObservableCollection<string>, System.Exception, TArgs> args) where TArgs : System.EventArgs {
+            System.Threading.ThreadPool.QueueUserWorkItem(delegate {
+                System.Collections.ObjectModel.ObservableCollection<string> result = null;
+                System.Exception error = null;
+                try {
+                    result = operation();
+                }
+                catch (System.Exception exception) {
+                    error = exception;
+                }
+                System.EventHandler<TArgs> completed = handler();
+                if ((completed != null)) {
+                    completed(this, args(result, error));
+                }
+            });
+        }
     }
 }
