@@ -26,6 +26,7 @@ namespace Stubs
                 Open(new ChatService(), typeof(Dalratra.LawService.WebForm.WebSearch.ServiceReference.TeamTalkSoap), baseAddress + "TeamTalk.asmx"),
                 Open(new VideoService(Path.Combine(folder, peliculas)), typeof(MSDNVideo.Tienda.ServiceReference.IMSDNVideoService), baseAddress + "MSDNVideoService.svc"),
                 Open(new MenuService(Path.Combine(folder, menu)), typeof(Mòdul_Mòbil.ServiceReference.IService), baseAddress + "Service.svc"),
+                Open(new TradeService(), typeof(ITradeService), baseAddress + "UmpsTradeService"),
             };
         }
 
