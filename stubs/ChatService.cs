@@ -5,7 +5,8 @@ using Dalratra.LawService.WebForm.WebSearch.ServiceReference;
 
 namespace Stubs
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
+    // Mono's host sends a thrown FaultException's reason only with exception details on.
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, IncludeExceptionDetailInFaults = true)]
     public class ChatService : TeamTalkSoap
     {
         readonly List<Channel> channels = new List<Channel>();

@@ -12,13 +12,20 @@ public class MenuTests
 {
     readonly ServiceClient client = new ServiceClient(StubsFixture.Binding, StubsFixture.Address("Service.svc"));
 
-    // Subscribes to the operation's Completed event, starts the call, and returns the event's arguments.
-    static AsyncCompletedEventArgs Receive(ServiceClient client, string operation)
+    // Subscribes to the operation's Completed event and starts the call.
+    static Completed Start(ServiceClient client, string operation)
     {
         var completed = new Completed();
         var handler = Delegate.CreateDelegate(typeof(ServiceClient).GetEvent(operation + "Completed").EventHandlerType, completed, typeof(Completed).GetMethod(nameof(Completed.Handle)));
         typeof(ServiceClient).GetEvent(operation + "Completed").AddEventHandler(client, handler);
         typeof(ServiceClient).GetMethod(operation + "Async").Invoke(client, null);
+        return completed;
+    }
+
+    // Starts the call and returns the Completed event's arguments.
+    static AsyncCompletedEventArgs Receive(ServiceClient client, string operation)
+    {
+        var completed = Start(client, operation);
         Assert.True(completed.Done.Wait(10000), operation + "Completed was not raised");
         return completed.Args;
     }
@@ -46,6 +53,17 @@ public class MenuTests
             var args = Receive(client, operation);
             Assert.Null(args.Error);
             Assert.Equal(expected, (System.Collections.Generic.IEnumerable<string>)args.GetType().GetProperty("Result").GetValue(args));
+        }
+    }
+
+    [Fact]
+    public void ListsAskedForTogetherOnANewClientAllArrive()
+    {
+        var calls = new[] { "LlistaPrimers3", "LlistaSegons3", "LlistaPostres3", "LlistaBegudes3" }.Select(operation => Start(client, operation)).ToList();
+        foreach (var call in calls)
+        {
+            Assert.True(call.Done.Wait(10000));
+            Assert.Null(call.Args.Error);
         }
     }
 

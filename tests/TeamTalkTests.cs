@@ -31,7 +31,7 @@ public class TeamTalkTests
         var messages = client.GetMsgList("biel", id);
         Assert.Equal(new[] { "anna: Bon dia", "anna: Comencem" }, messages.Select(m => m.memberid + ": " + m.msg));
         Assert.Empty(client.GetMsgList("biel", id));
-        Assert.Throws<FaultException>(() => client.GetMsgList("carles", id));
-        Assert.Throws<FaultException>(() => client.SendMsg("anna", "Hola", "no such channel"));
+        Assert.Contains("carles has not joined", Assert.ThrowsAny<FaultException>(() => client.GetMsgList("carles", id)).Message);
+        Assert.Contains("No channel", Assert.ThrowsAny<FaultException>(() => client.SendMsg("anna", "Hola", "no such channel")).Message);
     }
 }

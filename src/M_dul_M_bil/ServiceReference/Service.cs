@@ -683,9 +683,13 @@ namespace Mòdul_Mòbil.ServiceReference {
         
         /// <summary>
         /// Calls the operation on a pool thread, then raises the Completed event held in the backing field that
-        /// handler reads at that moment, with the list or with the error of the call.
+        /// handler reads at that moment, with the list or with the error of the call. The channel is opened on the
+        /// calling thread, so that calls started together do not each open it at once.
         /// </summary>
         private void CallAsync<TArgs>(System.Func<System.Collections.ObjectModel.ObservableCollection<string>> operation, System.Func<System.EventHandler<TArgs>> handler, System.Func<System.Collections.ObjectModel.ObservableCollection<string>, System.Exception, TArgs> args) where TArgs : System.EventArgs {
+            if ((base.State == System.ServiceModel.CommunicationState.Created)) {
+                base.Open();
+            }
             System.Threading.ThreadPool.QueueUserWorkItem(delegate {
                 System.Collections.ObjectModel.ObservableCollection<string> result = null;
                 System.Exception error = null;
