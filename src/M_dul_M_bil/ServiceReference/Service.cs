@@ -466,29 +466,29 @@ namespace Mòdul_Mòbil.ServiceReference {
     
     public partial class ServiceClient {
         
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons10CompletedEventArgs> h;
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres10CompletedEventArgs> i;
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes10CompletedEventArgs> j;
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres2CompletedEventArgs> k;
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes2CompletedEventArgs> l;
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers3CompletedEventArgs> m;
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons3CompletedEventArgs> n;
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres3CompletedEventArgs> o;
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes3CompletedEventArgs> p;
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers4CompletedEventArgs> q;
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons4CompletedEventArgs> r;
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres4CompletedEventArgs> s;
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes4CompletedEventArgs> t;
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers5CompletedEventArgs> u;
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons5CompletedEventArgs> v;
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres5CompletedEventArgs> w;
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes5CompletedEventArgs> x;
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers6CompletedEventArgs> y;
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons6CompletedEventArgs> z;
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres6CompletedEventArgs> aa;
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes6CompletedEventArgs> ab;
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers7CompletedEventArgs> ac;
-        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons7CompletedEventArgs> ad;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons10CompletedEventArgs> LlistaSegons10CompletedEvent;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres10CompletedEventArgs> LlistaPostres10CompletedEvent;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes10CompletedEventArgs> LlistaBegudes10CompletedEvent;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres2CompletedEventArgs> LlistaPostres2CompletedEvent;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes2CompletedEventArgs> LlistaBegudes2CompletedEvent;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers3CompletedEventArgs> LlistaPrimers3CompletedEvent;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons3CompletedEventArgs> LlistaSegons3CompletedEvent;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres3CompletedEventArgs> LlistaPostres3CompletedEvent;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes3CompletedEventArgs> LlistaBegudes3CompletedEvent;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers4CompletedEventArgs> LlistaPrimers4CompletedEvent;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons4CompletedEventArgs> LlistaSegons4CompletedEvent;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres4CompletedEventArgs> LlistaPostres4CompletedEvent;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes4CompletedEventArgs> LlistaBegudes4CompletedEvent;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers5CompletedEventArgs> LlistaPrimers5CompletedEvent;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons5CompletedEventArgs> LlistaSegons5CompletedEvent;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres5CompletedEventArgs> LlistaPostres5CompletedEvent;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes5CompletedEventArgs> LlistaBegudes5CompletedEvent;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers6CompletedEventArgs> LlistaPrimers6CompletedEvent;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons6CompletedEventArgs> LlistaSegons6CompletedEvent;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres6CompletedEventArgs> LlistaPostres6CompletedEvent;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes6CompletedEventArgs> LlistaBegudes6CompletedEvent;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers7CompletedEventArgs> LlistaPrimers7CompletedEvent;
+        private System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons7CompletedEventArgs> LlistaSegons7CompletedEvent;
         
         public ServiceClient() {
         }
@@ -590,95 +590,95 @@ namespace Mòdul_Mòbil.ServiceReference {
         }
         
         public void LlistaSegons10Async() {
-            this.CallAsync(this.LlistaSegons10, () => this.h, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaSegons10CompletedEventArgs(result, error));
+            this.CallAsync(this.LlistaSegons10, () => this.LlistaSegons10CompletedEvent, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaSegons10CompletedEventArgs(result, error));
         }
         
         public void LlistaPostres10Async() {
-            this.CallAsync(this.LlistaPostres10, () => this.i, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPostres10CompletedEventArgs(result, error));
+            this.CallAsync(this.LlistaPostres10, () => this.LlistaPostres10CompletedEvent, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPostres10CompletedEventArgs(result, error));
         }
         
         public void LlistaBegudes10Async() {
-            this.CallAsync(this.LlistaBegudes10, () => this.j, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaBegudes10CompletedEventArgs(result, error));
+            this.CallAsync(this.LlistaBegudes10, () => this.LlistaBegudes10CompletedEvent, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaBegudes10CompletedEventArgs(result, error));
         }
         
         public void LlistaPostres2Async() {
-            this.CallAsync(this.LlistaPostres2, () => this.k, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPostres2CompletedEventArgs(result, error));
+            this.CallAsync(this.LlistaPostres2, () => this.LlistaPostres2CompletedEvent, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPostres2CompletedEventArgs(result, error));
         }
         
         public void LlistaBegudes2Async() {
-            this.CallAsync(this.LlistaBegudes2, () => this.l, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaBegudes2CompletedEventArgs(result, error));
+            this.CallAsync(this.LlistaBegudes2, () => this.LlistaBegudes2CompletedEvent, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaBegudes2CompletedEventArgs(result, error));
         }
         
         public void LlistaPrimers3Async() {
-            this.CallAsync(this.LlistaPrimers3, () => this.m, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPrimers3CompletedEventArgs(result, error));
+            this.CallAsync(this.LlistaPrimers3, () => this.LlistaPrimers3CompletedEvent, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPrimers3CompletedEventArgs(result, error));
         }
         
         public void LlistaSegons3Async() {
-            this.CallAsync(this.LlistaSegons3, () => this.n, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaSegons3CompletedEventArgs(result, error));
+            this.CallAsync(this.LlistaSegons3, () => this.LlistaSegons3CompletedEvent, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaSegons3CompletedEventArgs(result, error));
         }
         
         public void LlistaPostres3Async() {
-            this.CallAsync(this.LlistaPostres3, () => this.o, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPostres3CompletedEventArgs(result, error));
+            this.CallAsync(this.LlistaPostres3, () => this.LlistaPostres3CompletedEvent, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPostres3CompletedEventArgs(result, error));
         }
         
         public void LlistaBegudes3Async() {
-            this.CallAsync(this.LlistaBegudes3, () => this.p, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaBegudes3CompletedEventArgs(result, error));
+            this.CallAsync(this.LlistaBegudes3, () => this.LlistaBegudes3CompletedEvent, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaBegudes3CompletedEventArgs(result, error));
         }
         
         public void LlistaPrimers4Async() {
-            this.CallAsync(this.LlistaPrimers4, () => this.q, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPrimers4CompletedEventArgs(result, error));
+            this.CallAsync(this.LlistaPrimers4, () => this.LlistaPrimers4CompletedEvent, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPrimers4CompletedEventArgs(result, error));
         }
         
         public void LlistaSegons4Async() {
-            this.CallAsync(this.LlistaSegons4, () => this.r, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaSegons4CompletedEventArgs(result, error));
+            this.CallAsync(this.LlistaSegons4, () => this.LlistaSegons4CompletedEvent, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaSegons4CompletedEventArgs(result, error));
         }
         
         public void LlistaPostres4Async() {
-            this.CallAsync(this.LlistaPostres4, () => this.s, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPostres4CompletedEventArgs(result, error));
+            this.CallAsync(this.LlistaPostres4, () => this.LlistaPostres4CompletedEvent, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPostres4CompletedEventArgs(result, error));
         }
         
         public void LlistaBegudes4Async() {
-            this.CallAsync(this.LlistaBegudes4, () => this.t, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaBegudes4CompletedEventArgs(result, error));
+            this.CallAsync(this.LlistaBegudes4, () => this.LlistaBegudes4CompletedEvent, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaBegudes4CompletedEventArgs(result, error));
         }
         
         public void LlistaPrimers5Async() {
-            this.CallAsync(this.LlistaPrimers5, () => this.u, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPrimers5CompletedEventArgs(result, error));
+            this.CallAsync(this.LlistaPrimers5, () => this.LlistaPrimers5CompletedEvent, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPrimers5CompletedEventArgs(result, error));
         }
         
         public void LlistaSegons5Async() {
-            this.CallAsync(this.LlistaSegons5, () => this.v, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaSegons5CompletedEventArgs(result, error));
+            this.CallAsync(this.LlistaSegons5, () => this.LlistaSegons5CompletedEvent, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaSegons5CompletedEventArgs(result, error));
         }
         
         public void LlistaPostres5Async() {
-            this.CallAsync(this.LlistaPostres5, () => this.w, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPostres5CompletedEventArgs(result, error));
+            this.CallAsync(this.LlistaPostres5, () => this.LlistaPostres5CompletedEvent, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPostres5CompletedEventArgs(result, error));
         }
         
         public void LlistaBegudes5Async() {
-            this.CallAsync(this.LlistaBegudes5, () => this.x, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaBegudes5CompletedEventArgs(result, error));
+            this.CallAsync(this.LlistaBegudes5, () => this.LlistaBegudes5CompletedEvent, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaBegudes5CompletedEventArgs(result, error));
         }
         
         public void LlistaPrimers6Async() {
-            this.CallAsync(this.LlistaPrimers6, () => this.y, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPrimers6CompletedEventArgs(result, error));
+            this.CallAsync(this.LlistaPrimers6, () => this.LlistaPrimers6CompletedEvent, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPrimers6CompletedEventArgs(result, error));
         }
         
         public void LlistaSegons6Async() {
-            this.CallAsync(this.LlistaSegons6, () => this.z, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaSegons6CompletedEventArgs(result, error));
+            this.CallAsync(this.LlistaSegons6, () => this.LlistaSegons6CompletedEvent, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaSegons6CompletedEventArgs(result, error));
         }
         
         public void LlistaPostres6Async() {
-            this.CallAsync(this.LlistaPostres6, () => this.aa, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPostres6CompletedEventArgs(result, error));
+            this.CallAsync(this.LlistaPostres6, () => this.LlistaPostres6CompletedEvent, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPostres6CompletedEventArgs(result, error));
         }
         
         public void LlistaBegudes6Async() {
-            this.CallAsync(this.LlistaBegudes6, () => this.ab, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaBegudes6CompletedEventArgs(result, error));
+            this.CallAsync(this.LlistaBegudes6, () => this.LlistaBegudes6CompletedEvent, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaBegudes6CompletedEventArgs(result, error));
         }
         
         public void LlistaPrimers7Async() {
-            this.CallAsync(this.LlistaPrimers7, () => this.ac, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPrimers7CompletedEventArgs(result, error));
+            this.CallAsync(this.LlistaPrimers7, () => this.LlistaPrimers7CompletedEvent, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaPrimers7CompletedEventArgs(result, error));
         }
         
         public void LlistaSegons7Async() {
-            this.CallAsync(this.LlistaSegons7, () => this.ad, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaSegons7CompletedEventArgs(result, error));
+            this.CallAsync(this.LlistaSegons7, () => this.LlistaSegons7CompletedEvent, (result, error) => new Mòdul_Mòbil.ServiceReference.LlistaSegons7CompletedEventArgs(result, error));
         }
         
         /// <summary>

@@ -46,96 +46,96 @@ namespace Mòdul_Mòbil.ServiceReference {
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons10CompletedEventArgs> LlistaSegons10Completed {
             // Subscribing is thread-safe, but handlers run on whichever thread raises the event,
             // not necessarily the one that subscribed.
-            add { CombineHandler(ref h, value); }
-            remove { RemoveHandler(ref h, value); }
+            add { CombineHandler(ref LlistaSegons10CompletedEvent, value); }
+            remove { RemoveHandler(ref LlistaSegons10CompletedEvent, value); }
         }
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres10CompletedEventArgs> LlistaPostres10Completed {
-            add { CombineHandler(ref i, value); }
-            remove { RemoveHandler(ref i, value); }
+            add { CombineHandler(ref LlistaPostres10CompletedEvent, value); }
+            remove { RemoveHandler(ref LlistaPostres10CompletedEvent, value); }
         }
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes10CompletedEventArgs> LlistaBegudes10Completed {
-            add { CombineHandler(ref j, value); }
-            remove { RemoveHandler(ref j, value); }
+            add { CombineHandler(ref LlistaBegudes10CompletedEvent, value); }
+            remove { RemoveHandler(ref LlistaBegudes10CompletedEvent, value); }
         }
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres2CompletedEventArgs> LlistaPostres2Completed {
-            add { CombineHandler(ref k, value); }
-            remove { RemoveHandler(ref k, value); }
+            add { CombineHandler(ref LlistaPostres2CompletedEvent, value); }
+            remove { RemoveHandler(ref LlistaPostres2CompletedEvent, value); }
         }
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes2CompletedEventArgs> LlistaBegudes2Completed {
-            add { CombineHandler(ref l, value); }
-            remove { RemoveHandler(ref l, value); }
+            add { CombineHandler(ref LlistaBegudes2CompletedEvent, value); }
+            remove { RemoveHandler(ref LlistaBegudes2CompletedEvent, value); }
         }
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers3CompletedEventArgs> LlistaPrimers3Completed {
-            add { CombineHandler(ref m, value); }
-            remove { RemoveHandler(ref m, value); }
+            add { CombineHandler(ref LlistaPrimers3CompletedEvent, value); }
+            remove { RemoveHandler(ref LlistaPrimers3CompletedEvent, value); }
         }
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons3CompletedEventArgs> LlistaSegons3Completed {
-            add { CombineHandler(ref n, value); }
-            remove { RemoveHandler(ref n, value); }
+            add { CombineHandler(ref LlistaSegons3CompletedEvent, value); }
+            remove { RemoveHandler(ref LlistaSegons3CompletedEvent, value); }
         }
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres3CompletedEventArgs> LlistaPostres3Completed {
-            add { CombineHandler(ref o, value); }
-            remove { RemoveHandler(ref o, value); }
+            add { CombineHandler(ref LlistaPostres3CompletedEvent, value); }
+            remove { RemoveHandler(ref LlistaPostres3CompletedEvent, value); }
         }
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes3CompletedEventArgs> LlistaBegudes3Completed {
-            add { CombineHandler(ref p, value); }
-            remove { RemoveHandler(ref p, value); }
+            add { CombineHandler(ref LlistaBegudes3CompletedEvent, value); }
+            remove { RemoveHandler(ref LlistaBegudes3CompletedEvent, value); }
         }
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers4CompletedEventArgs> LlistaPrimers4Completed {
-            add { CombineHandler(ref q, value); }
-            remove { RemoveHandler(ref q, value); }
+            add { CombineHandler(ref LlistaPrimers4CompletedEvent, value); }
+            remove { RemoveHandler(ref LlistaPrimers4CompletedEvent, value); }
         }
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons4CompletedEventArgs> LlistaSegons4Completed {
-            add { CombineHandler(ref r, value); }
-            remove { RemoveHandler(ref r, value); }
+            add { CombineHandler(ref LlistaSegons4CompletedEvent, value); }
+            remove { RemoveHandler(ref LlistaSegons4CompletedEvent, value); }
         }
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres4CompletedEventArgs> LlistaPostres4Completed {
-            add { CombineHandler(ref s, value); }
-            remove { RemoveHandler(ref s, value); }
+            add { CombineHandler(ref LlistaPostres4CompletedEvent, value); }
+            remove { RemoveHandler(ref LlistaPostres4CompletedEvent, value); }
         }
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes4CompletedEventArgs> LlistaBegudes4Completed {
-            add { CombineHandler(ref t, value); }
-            remove { RemoveHandler(ref t, value); }
+            add { CombineHandler(ref LlistaBegudes4CompletedEvent, value); }
+            remove { RemoveHandler(ref LlistaBegudes4CompletedEvent, value); }
         }
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers5CompletedEventArgs> LlistaPrimers5Completed {
-            add { CombineHandler(ref u, value); }
-            remove { RemoveHandler(ref u, value); }
+            add { CombineHandler(ref LlistaPrimers5CompletedEvent, value); }
+            remove { RemoveHandler(ref LlistaPrimers5CompletedEvent, value); }
         }
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons5CompletedEventArgs> LlistaSegons5Completed {
-            add { CombineHandler(ref v, value); }
-            remove { RemoveHandler(ref v, value); }
+            add { CombineHandler(ref LlistaSegons5CompletedEvent, value); }
+            remove { RemoveHandler(ref LlistaSegons5CompletedEvent, value); }
         }
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres5CompletedEventArgs> LlistaPostres5Completed {
-            add { CombineHandler(ref w, value); }
-            remove { RemoveHandler(ref w, value); }
+            add { CombineHandler(ref LlistaPostres5CompletedEvent, value); }
+            remove { RemoveHandler(ref LlistaPostres5CompletedEvent, value); }
         }
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes5CompletedEventArgs> LlistaBegudes5Completed {
-            add { CombineHandler(ref x, value); }
-            remove { RemoveHandler(ref x, value); }
+            add { CombineHandler(ref LlistaBegudes5CompletedEvent, value); }
+            remove { RemoveHandler(ref LlistaBegudes5CompletedEvent, value); }
         }
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers6CompletedEventArgs> LlistaPrimers6Completed {
-            add { CombineHandler(ref y, value); }
-            remove { RemoveHandler(ref y, value); }
+            add { CombineHandler(ref LlistaPrimers6CompletedEvent, value); }
+            remove { RemoveHandler(ref LlistaPrimers6CompletedEvent, value); }
         }
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons6CompletedEventArgs> LlistaSegons6Completed {
-            add { CombineHandler(ref z, value); }
-            remove { RemoveHandler(ref z, value); }
+            add { CombineHandler(ref LlistaSegons6CompletedEvent, value); }
+            remove { RemoveHandler(ref LlistaSegons6CompletedEvent, value); }
         }
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPostres6CompletedEventArgs> LlistaPostres6Completed {
-            add { CombineHandler(ref aa, value); }
-            remove { RemoveHandler(ref aa, value); }
+            add { CombineHandler(ref LlistaPostres6CompletedEvent, value); }
+            remove { RemoveHandler(ref LlistaPostres6CompletedEvent, value); }
         }
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaBegudes6CompletedEventArgs> LlistaBegudes6Completed {
-            add { CombineHandler(ref ab, value); }
-            remove { RemoveHandler(ref ab, value); }
+            add { CombineHandler(ref LlistaBegudes6CompletedEvent, value); }
+            remove { RemoveHandler(ref LlistaBegudes6CompletedEvent, value); }
         }
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaPrimers7CompletedEventArgs> LlistaPrimers7Completed {
-            add { CombineHandler(ref ac, value); }
-            remove { RemoveHandler(ref ac, value); }
+            add { CombineHandler(ref LlistaPrimers7CompletedEvent, value); }
+            remove { RemoveHandler(ref LlistaPrimers7CompletedEvent, value); }
         }
         public event System.EventHandler<Mòdul_Mòbil.ServiceReference.LlistaSegons7CompletedEventArgs> LlistaSegons7Completed {
-            add { CombineHandler(ref ad, value); }
-            remove { RemoveHandler(ref ad, value); }
+            add { CombineHandler(ref LlistaSegons7CompletedEvent, value); }
+            remove { RemoveHandler(ref LlistaSegons7CompletedEvent, value); }
         }
     }
 }
