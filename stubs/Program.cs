@@ -17,7 +17,7 @@ namespace Stubs
             Thread.Sleep(Timeout.Infinite);
         }
 
-        // Opens one ServiceHost a stand-in under baseAddress; relative data file paths are taken from the program's folder.
+        // Opens one ServiceHost per stand-in under baseAddress; relative data file paths are taken from the program's folder.
         public static ServiceHost[] Start(string baseAddress, string peliculas, string menu)
         {
             var folder = AppDomain.CurrentDomain.BaseDirectory;
